@@ -1,0 +1,25 @@
+/*
+ * Names Arleon's unit kinds with numbers 1–17; 9 has no name and no member is 0.
+ */
+namespace SongsOfConquest
+{
+    public enum ArleonUnitTypes
+    {
+        Archer = 2,
+        ArleonRanger = 10,
+        FaeyNoble = 8,
+        FaeyQueen = 17,
+        FaeyRager = 16,
+        FaeySpirit = 7,
+        FistOfOrder = 14,
+        Footman = 4,
+        HornedOne = 6,
+        Knight = 5,
+        Militia = 11,
+        Minstrel = 12,
+        QueensGuard = 15,
+        Sapper = 1,
+        ShieldOfOrder = 13,
+        Troubadour = 3
+    }
+}
