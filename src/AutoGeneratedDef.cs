@@ -644,7 +644,7 @@ namespace SongsOfConquest
         Mercenary = 5,
         /// <summary>
         /// SkillTypes also has a member named Raider, with value 26. Casting SkillPoolTypes.Raider
-        /// (13) to SkillTypes gives SkillTypes.Taxes (14 is Taxes, 13 is unnamed there), so the
+        /// (13) to SkillTypes gives an unnamed value (13 is unnamed there, 14 is Taxes), so the
         /// name is not kept across the two enums.
         /// </summary>
         Raider = 13,
